@@ -384,6 +384,7 @@ namespace YouCanDoIt
             this.Text = "You Can Do It!";
             this.Load += new System.EventHandler(this.Form1_Load);
             this.ClientSizeChanged += new System.EventHandler(this.Form1_ClientSizeChanged);
+            this.Resize += new System.EventHandler(this.Form1_ClientSizeChanged);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();

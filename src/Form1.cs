@@ -40,8 +40,8 @@ namespace YouCanDoIt
             // applied to the newly loaded items.
             listView1.Sort();
 
-            // The form only starts minimized here. Form1_ClientSizeChanged then moves it to the
-            // tray if hiding in the tray is enabled.
+            // The form only starts minimized here. Form1_ClientSizeChanged, which also handles
+            // Resize, then moves it to the tray if hiding in the tray is enabled.
             if (Settings.GetInstance().IfStartUpInTaskTray) {
                 this.WindowState = FormWindowState.Minimized;
             }
@@ -134,7 +134,11 @@ namespace YouCanDoIt
             // minimizing leaves the window in the taskbar as usual.
             if (Settings.GetInstance().IfHideInTaskTray && this.WindowState == FormWindowState.Minimized) {
                 this.notifyIcon1.Visible = true;
-                this.ShowInTaskbar = false;
+                // Hiding takes the window off the taskbar. ShowInTaskbar would recreate the
+                // window, and under Mono a window recreated while minimized races with the
+                // window manager: it was seen to come back with a height of 65558, which
+                // crashed the list view's painting.
+                this.Hide();
             }
         }
 
@@ -157,9 +161,10 @@ namespace YouCanDoIt
                 // NotifyIcon exposes no public way to open a menu on left click, so the private
                 // ShowContextMenu is called by reflection. It shows whatever menu is currently
                 // assigned to ContextMenuStrip, which is why the left-click menu is swapped in
-                // first.
+                // first. Where the method is missing (Mono), the strip is shown at the cursor.
                 MethodInfo mi = typeof(NotifyIcon).GetMethod("ShowContextMenu", BindingFlags.Instance | BindingFlags.NonPublic);
-                mi.Invoke(this.notifyIcon1, null);
+                if (mi != null) mi.Invoke(this.notifyIcon1, null);
+                else this.タスクトレイアイコン左クリックcontextMenuStrip.Show(Cursor.Position);
                 // Restore the right-click menu straight away so that a later right click shows the
                 // show/exit items again instead of the launch list.
                 this.notifyIcon1.ContextMenuStrip = this.タスクトレイアイコン右クリックcontextMenuStrip;
@@ -171,10 +176,9 @@ namespace YouCanDoIt
         {
             if (e.Button == MouseButtons.Left)
             {
-                // This undoes Form1_ClientSizeChanged: the taskbar button comes back before the
-                // window is restored, and the tray icon is hidden once the window is visible
-                // again.
-                this.ShowInTaskbar = true;
+                // This undoes Form1_ClientSizeChanged: the window is shown again before it is
+                // restored, and the tray icon is hidden once the window is visible again.
+                this.Show();
                 this.WindowState = FormWindowState.Normal;
                 this.Activate();
                 this.notifyIcon1.Visible = false;
@@ -339,7 +343,7 @@ namespace YouCanDoIt
         // 右クリックメニュー > 表示
         private void 表示SToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.ShowInTaskbar = true;
+            this.Show();
             this.WindowState = FormWindowState.Normal;
             this.Activate();
             this.notifyIcon1.Visible = false;

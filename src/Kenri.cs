@@ -110,7 +110,9 @@ namespace YouCanDoIt
 			{
 				j = 0;
 				// Drops the comma left in front of every field after the first.
-				if (kenriString[0] == ',') kenriString = kenriString.Remove(0, 1);
+				if (kenriString.StartsWith(",")) kenriString = kenriString.Remove(0, 1);
+				// A line that ends before its seven fields is rejected like any other bad line.
+				if (kenriString == "") throw new ArgumentException("文字列の形式が正しくありません。");
 				while (true)
 				{
 					j = kenriString.IndexOf('\"', j + 1);
