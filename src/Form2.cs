@@ -42,7 +42,6 @@ namespace YouCanDoIt
 				MessageBox.Show(ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return;
 			}
-			Program.Form1.listView1.Sort();
 			this.Close();
 		}
 

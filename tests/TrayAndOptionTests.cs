@@ -45,8 +45,8 @@ namespace YouCanDoIt.Tests
 
 			Call(form, "notifyIcon1_MouseClick", form, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
 			Assert.True(strip.Visible);
+			Assert.Single(strip.Items);
 			Assert.Equal("A (2)", strip.Items[0].Text);
-			Assert.Equal(1, strip.Items.Count);
 			strip.Items[0].PerformClick();
 			Assert.Equal(1, MyKenri.GetKenri("A").Count);
 		}
