@@ -57,8 +57,7 @@ namespace YouCanDoIt
             }
             // Double-click passes the item's Text, while the Enter key and the menus pass Name.
             // Both must hold the same entry name for these paths to act on the same entry.
-            string		strStr = lvi.Text;
-            MyKenri.Exercise(strStr);
+            MyKenri.Exercise(lvi.Text);
         }
 
         //	編集 > 権利の編集
@@ -69,8 +68,7 @@ namespace YouCanDoIt
             }
             
             // Only the first selected entry is edited, even when several are selected.
-            string		strListName = listView1.SelectedItems[0].Name;
-            Program.ShowForm3( MyKenri.GetKenri( strListName ) );            
+            Program.ShowForm3( MyKenri.GetKenri( listView1.SelectedItems[0].Name ) );
         }
 
         //  ファイル > 終了

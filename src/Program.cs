@@ -24,8 +24,7 @@ namespace YouCanDoIt
 		}
 		public static void SaveAndExit()
 		{
-			bool ifsaved = Save();
-			if (ifsaved)
+			if (Save())
 			{
 				Application.Exit();
 			}
@@ -132,8 +131,7 @@ namespace YouCanDoIt
 
 		private static void SystemEvents_SessionEnding(object sender, SessionEndingEventArgs e)
 		{
-			bool ifsaved = Save();
-			if (!ifsaved)
+			if (!Save())
 			{
 				// Cancelling the session end keeps the data when saving failed; after a successful
 				// save the handler unhooks itself so it runs only once.
