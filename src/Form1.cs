@@ -88,18 +88,18 @@ namespace YouCanDoIt
                 // Names are copied out before anything is removed, because Remove can change the
                 // list view and with it SelectedItems while the loop runs.
                 string[]		strDelNames = new string[ listView1.SelectedItems.Count ];
-                string			strTemp = "";
+                string			strMessage = "";
                 for (int i = 0; i < listView1.SelectedItems.Count; i++) {
-                    strTemp = strTemp + "\"" + listView1.SelectedItems[i].Name + "\"";
+                    strMessage = strMessage + "\"" + listView1.SelectedItems[i].Name + "\"";
                     if (i < listView1.SelectedItems.Count - 1) {
-                        strTemp += ", ";
+                        strMessage += ", ";
                     }
                     strDelNames[i] = listView1.SelectedItems[i].Name; 
                 }
 
-                strTemp += " への制限を削除してもよろしいですか？";
+                strMessage += " への制限を削除してもよろしいですか？";
 
-                if (MessageBox.Show(strTemp, "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
+                if (MessageBox.Show(strMessage, "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                 {
                     foreach(string strName in strDelNames)
                     {
@@ -216,21 +216,21 @@ namespace YouCanDoIt
                     // The names are collected first so the confirmation text and the launches use
                     // the same snapshot of the selection.
                     string[]		strExerciseNames = new string[ listView1.SelectedItems.Count ];
-                    string			strTemp = "";
+                    string			strMessage = "";
 
                     for (int i = 0; i < listView1.SelectedItems.Count; i++)
                     {
-                        strTemp = strTemp + "\"" + listView1.SelectedItems[i].Name + "\"";
+                        strMessage = strMessage + "\"" + listView1.SelectedItems[i].Name + "\"";
                         if (i < listView1.SelectedItems.Count - 1)
                         {
-                            strTemp += ", ";
+                            strMessage += ", ";
                         }
                         strExerciseNames[i] = listView1.SelectedItems[i].Name; 
                     }
 
-                    strTemp += " を同時に実行してもよろしいですか？";
+                    strMessage += " を同時に実行してもよろしいですか？";
 
-                    if (MessageBox.Show(strTemp, "確認",
+                    if (MessageBox.Show(strMessage, "確認",
                         MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                     {
                         foreach (string strName in strExerciseNames)
@@ -313,21 +313,21 @@ namespace YouCanDoIt
             else if (listView1.SelectedItems.Count > 1)
             {
                 string[]		strExerciseNames = new string[ listView1.SelectedItems.Count ];
-                string			strTemp = "";
+                string			strMessage = "";
 
                 for (int i = 0; i < listView1.SelectedItems.Count; i++)
                 {
-                    strTemp = strTemp + "\"" + listView1.SelectedItems[i].Name + "\"";
+                    strMessage = strMessage + "\"" + listView1.SelectedItems[i].Name + "\"";
                     if (i < listView1.SelectedItems.Count - 1)
                     {
-                        strTemp += ", ";
+                        strMessage += ", ";
                     }
                     strExerciseNames[i] = listView1.SelectedItems[i].Name; 
                 }
 
-                strTemp += " を同時に実行してもよろしいですか？";
+                strMessage += " を同時に実行してもよろしいですか？";
 
-                if (MessageBox.Show(strTemp, "確認",
+                if (MessageBox.Show(strMessage, "確認",
                     MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                 {
                     foreach (string strName in strExerciseNames)
