@@ -140,7 +140,7 @@ namespace YouCanDoIt
             }
         }
 
-        //	右クリックメニュー > 権利表示
+        //	左クリックメニュー > 権利表示
         public void notifyIcon1_Click_toolStripItem_Click(object sender, EventArgs e)
         {
             // The tray menu items carry the entry name in Name, not in Text, so Name is the key
@@ -248,7 +248,7 @@ namespace YouCanDoIt
             ((ListViewItemComparer)this.listView1.ListViewItemSorter).Column = e.Column;
             this.listView1.Sort();
 
-            // The list is rebuilt after sorting, presumably so it follows the new row order.
+            // The tray's launch list is rebuilt so that it follows the new row order.
             Program.UpdateAvailableKenriList();
         }
 
